@@ -56,9 +56,8 @@ Instantiate(kirilmaz, new Vector3(i, -y-9, transform.position.z), Quaternion.ide
 }
 // Moving z forward by one makes the next frame lay the following row and brings the distance check
 // closer to stopping.
-float newZ = transform.position.z +1;
 Vector3 position = transform.position;
-position.z = newZ;
+position.z += 1;
 transform.position = position;}
 }
 
@@ -104,9 +103,8 @@ Instantiate(kirilmaz, new Vector3(i, -y-9, transform.position.z), Quaternion.ide
 }
 }
 }
-float newZ = transform.position.z +1;
 Vector3 position = transform.position;
-position.z = newZ;
+position.z += 1;
 transform.position = position;}
 }
 
