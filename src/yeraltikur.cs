@@ -12,18 +12,15 @@ public void Start () {
 /// far below the player.
 /// </summary>
 public void Update () {
-float posX = playersec.transform.position.x;
 Vector3 position = transform.position;
-position.x = posX;
+position.x = playersec.transform.position.x;
 transform.position = position;
 // Only y gets an offset; x and z match the player exactly.
-float posY = playersec.transform.position.y - 2.301364f; //2.301364
 position = transform.position;
-position.y = posY;
+position.y = playersec.transform.position.y - 2.301364f; //2.301364
 transform.position = position;
-float posZ = playersec.transform.position.z;
 position = transform.position;
-position.z = posZ;
+position.z = playersec.transform.position.z;
 transform.position = position;
 }
 
